@@ -21,7 +21,7 @@ namespace TianMaoTaoBao_WholePage
         [STAThread]
         static void Main(string[] args)
         {
-            TianMaoTaoBao_WholePage.common.SQLiteHelper.CreateDataBase();
+            SQLiteHelper.CreateDataBase();
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             // The path is built from the current working directory rather than the executable's

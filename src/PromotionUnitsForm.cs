@@ -10,7 +10,7 @@ namespace TianMaoTaoBao_WholePage
 {
     public partial class PromotionUnitsForm : Form
     {
-        public TianMaoTaoBao_WholePage.Model.PromotionUnits pu = new Model.PromotionUnits();
+        public Model.PromotionUnits pu = new Model.PromotionUnits();
         public PromotionUnitsForm()
         {
             InitializeComponent();
@@ -43,13 +43,11 @@ namespace TianMaoTaoBao_WholePage
                 #endregion
 
                 #region
-                string yhq = "";
                 if (pu.result.list[j].discountParam != null)
                 {
                     // For example, a discountParam of 5000 with a remainQuantity of 20 gives "5
                     // 剩余20张".
-                    yhq += (pu.result.list[j].discountParam / 1000)+  " 剩余" + pu.result.list[j].remainQuantity+"张";  
-                    t.SubItems.Add(yhq);
+                    t.SubItems.Add((pu.result.list[j].discountParam / 1000) + " 剩余" + pu.result.list[j].remainQuantity + "张");
                 }
                 else
                 {
@@ -64,14 +62,11 @@ namespace TianMaoTaoBao_WholePage
                 {
                     // For example, a rate of 50 shows "5%". When rate is null no third subitem is
                     // added, so the commission column stays blank.
-                    string bl = (pu.result.list[j].rate / 10) + "%";
-                    t.SubItems.Add(bl);
+                    t.SubItems.Add((pu.result.list[j].rate / 10) + "%");
                 }
                 #endregion
-                addLv d = new addLv(this.AddItems);
-
                 // The -1 argument makes AddItems append the row.
-                this.Invoke(d, new object[] { t, -1 });
+                this.Invoke(new addLv(this.AddItems), new object[] { t, -1 });
             }
 
 

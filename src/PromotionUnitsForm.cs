@@ -75,21 +75,21 @@ namespace TianMaoTaoBao_WholePage
         /// <summary> 
         /// 添加ListView项目(加入行数据)                 
         /// </summary>
-        public delegate void addLv(ListViewItem lv, int type);
+        public delegate void addLv(ListViewItem lv, int index);
 
         /// <summary>
-        /// A type of -1 appends the row. Any other value is used as the insert index and must lie
+        /// An index of -1 appends the row. Any other value is used as the insert index and must lie
         /// between 0 and the current item count.
         /// </summary>
-        public void AddItems(ListViewItem lv, int type)
+        public void AddItems(ListViewItem lv, int index)
         {
-            if (type == -1)
+            if (index == -1)
             {
                 listView1.Items.Add(lv);
             }
             else
             {
-                listView1.Items.Insert(type, lv);
+                listView1.Items.Insert(index, lv);
             }
         }
     }
